@@ -8,7 +8,8 @@ using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using RestSharp;
-using RestSharp.Contrib;
+using System.Web;
+using JsonArray = System.Json.JsonArray;
 
 namespace DalviLin.Common
 {
@@ -78,16 +79,16 @@ namespace DalviLin.Common
             JsonArray arr = (JsonArray)JsonArray.Parse(result);
 
             return new List<BookmarkPair>(new[] {
-                new BookmarkPair { Label = arr[0]["label1"], Url = arr[0]["url1"] },
-                new BookmarkPair { Label = arr[0]["label2"], Url = arr[0]["url2"] },
-                new BookmarkPair { Label = arr[0]["label3"], Url = arr[0]["url3"] },
-                new BookmarkPair { Label = arr[0]["label4"], Url = arr[0]["url4"] },
-                new BookmarkPair { Label = arr[0]["label5"], Url = arr[0]["url5"] },
-                new BookmarkPair { Label = arr[0]["label6"], Url = arr[0]["url6"] },
-                new BookmarkPair { Label = arr[0]["label7"], Url = arr[0]["url7"] },
-                new BookmarkPair { Label = arr[0]["label8"], Url = arr[0]["url8"] },
-                new BookmarkPair { Label = arr[0]["label9"], Url = arr[0]["url9"] },
-                new BookmarkPair { Label = arr[0]["label10"], Url = arr[0]["url10"] }
+                new BookmarkPair(arr[0]["label1"], arr[0]["url1"]),
+                new BookmarkPair(arr[0]["label2"], arr[0]["url2"]),
+                new BookmarkPair(arr[0]["label3"], arr[0]["url3"]),
+                new BookmarkPair(arr[0]["label4"], arr[0]["url4"]),
+                new BookmarkPair(arr[0]["label5"], arr[0]["url5"]),
+                new BookmarkPair(arr[0]["label6"], arr[0]["url6"]),
+                new BookmarkPair(arr[0]["label7"], arr[0]["url7"]),
+                new BookmarkPair(arr[0]["label8"], arr[0]["url8"]),
+                new BookmarkPair(arr[0]["label9"], arr[0]["url9"]),
+                new BookmarkPair(arr[0]["label10"], arr[0]["url10"])
             });
         }
 
@@ -233,6 +234,7 @@ namespace DalviLin.Common
                 // The caches folder is resolved relative to the Personal folder, one level up and
                 // then into Library/Caches.
                 var cachesDirPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "..", "Library", "Caches");
+                Directory.CreateDirectory(cachesDirPath);
 
                 // The time-based name gives every call a new file. ClearCache only matches
                 // raw*.html, so it does not remove these files.

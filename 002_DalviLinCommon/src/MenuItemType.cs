@@ -1,0 +1,6 @@
+namespace DalviLin.Common
+{
+	public enum MenuItemType
+	{
+	}
+}

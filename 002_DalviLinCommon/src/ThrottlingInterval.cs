@@ -1,0 +1,8 @@
+namespace DalviLin.Common
+{
+	public enum ThrottlingInterval
+	{
+		None,
+		Thirty
+	}
+}
