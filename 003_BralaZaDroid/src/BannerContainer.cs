@@ -12,8 +12,6 @@ namespace BralaZa.Droid
 
 	using AmazonAd.Droid;
 
-	using IoCContainer;
-
 
 	[Register("bralaza.droid.BannerContainer")]
 	public class BannerContainer
@@ -72,8 +70,8 @@ namespace BralaZa.Droid
 
 			this.SetBackgroundColor(Color.Transparent);
 
-			this.BtnClose = FindViewById<ImageButton>(Resource.Id.btn_close);
-			this.ImgAmazonLink = FindViewById<ImageButton>(Resource.Id.btn_affiliate_link);
+			this.BtnClose = FindViewById<ImageButton>(Resource.Id.btnClose);
+			this.ImgAmazonLink = FindViewById<ImageButton>(Resource.Id.imgAmazonLink);
 
 			BtnClose.SetBackgroundColor(Color.Transparent);
 
@@ -248,6 +246,7 @@ namespace BralaZa.Droid
 			base.RemoveView(amazonAd);
 			BtnClose.Visibility = ViewStates.Gone;
 			ImgAmazonLink.Visibility = ViewStates.Visible;
+			CreateGoogleBanner();
 		}
 
 		public void OnAdLoaded(IAd p0, AdProperties p1)
@@ -260,7 +259,7 @@ namespace BralaZa.Droid
 		{
 			// The inflated root must be a BannerContainer or this cast throws. Initialize runs
 			// after inflation so that FindViewById can find the child buttons.
-			var retVal = (BannerContainer)ctx.LayoutInflater.Inflate(Resource.Layout.banner_container, null);
+			var retVal = (BannerContainer)ctx.LayoutInflater.Inflate(Resource.Layout.BannerContainer, null);
 			retVal.Initialize(ctx);
 			return retVal;
 		}

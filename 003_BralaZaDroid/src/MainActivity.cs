@@ -76,11 +76,11 @@ namespace BralaZa.Droid
 		public override void CreateUI ()
 		{
 			base.CreateUI ();
-			mainLayout = FindViewById<LinearLayout> (Resource.Id.MainLayout);
-			webView = FindViewById<WebView> (Resource.Id.WebView);
-			btnBack = FindViewById<ImageButton> (Resource.Id.BtnBack);
-			btnHome = FindViewById<ImageButton> (Resource.Id.BtnHome);
-			btnRefresh = FindViewById<ImageButton> (Resource.Id.BtnRefresh);
+			mainLayout = FindViewById<LinearLayout> (Resource.Id.mainLayout);
+			webView = FindViewById<WebView> (Resource.Id.mainWebView);
+			btnBack = FindViewById<ImageButton> (Resource.Id.btnBack);
+			btnHome = FindViewById<ImageButton> (Resource.Id.btnHome);
+			btnRefresh = FindViewById<ImageButton> (Resource.Id.btnRefresh);
 
 			webView.SetWebViewClient (new RootWebViewClient (this));
 			webView.Settings.BuiltInZoomControls = true;
@@ -90,7 +90,7 @@ namespace BralaZa.Droid
 			webView.Settings.JavaScriptEnabled = true;
 			webView.Settings.JavaScriptCanOpenWindowsAutomatically = false;
 			webView.Settings.SetGeolocationDatabasePath (FilesDir.Path);
-			webIndicator = FindViewById<ProgressBar> (Resource.Id.WebIndicator);
+			webIndicator = FindViewById<ProgressBar> (Resource.Id.webIndicator);
 		}
 
 		public override void OrientationChanged (int orientation)
