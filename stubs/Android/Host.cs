@@ -39,7 +39,8 @@ namespace Android.App
 			App = app;
 			Looper.MainLooper = looper;
 			FilesDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "host-" + Guid.NewGuid().ToString("N"), "files")).FullName;
-			ids = app.GetTypes().First(t => t.Name == "Resource" && t.GetNestedType("Layout") != null).GetNestedType("Id");
+			AppResource = app.GetTypes().First(t => t.Name == "Resource" && t.GetNestedType("Layout") != null);
+			ids = AppResource.GetNestedType("Id");
 			foreach (var field in ids.GetFields().Concat(typeof(Android.Resource.Id).GetFields()).Where(f => f.IsLiteral))
 				idNames.TryAdd((int)field.GetRawConstantValue(), field.Name);
 		}
@@ -51,6 +52,9 @@ namespace Android.App
 		public Activity Activity { get; private set; }
 
 		internal Assembly App { get; private set; }
+
+		/// <summary>The app's R: its Resource class with the Layout and Id constants.</summary>
+		internal Type AppResource { get; private set; }
 
 		internal string FilesDir { get; private set; }
 

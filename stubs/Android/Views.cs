@@ -221,7 +221,7 @@ namespace Android.Views
 		public View Inflate(int resource, ViewGroup root)
 		{
 			var app = context.Host.App;
-			var resourceType = app.GetTypes().First(t => t.Name == "Resource" && t.GetNestedType("Layout") != null);
+			var resourceType = context.Host.AppResource;
 			string name = resourceType.GetNestedType("Layout").GetFields().First(f => f.IsLiteral && (int)f.GetRawConstantValue() == resource).Name;
 			XElement layout;
 			using (var stream = app.GetManifestResourceStream("Resources/layout/" + name + ".axml"))
