@@ -88,7 +88,7 @@ namespace Android.App
 			int value = field == null ? 0 : (int)field.GetRawConstantValue();
 			if (Dialog != null && Dialog.Tap(value))
 				return;
-			var view = Views.FirstOrDefault(v => v.Id == value && IsShown(v));
+			var view = field == null ? null : Views.FirstOrDefault(v => v.Id == value && IsShown(v));
 			if (view == null)
 				Out.WriteLine("No view shown with id " + id + ".");
 			else
