@@ -115,6 +115,12 @@ public class FeedServerTests : IClassFixture<FeedServer>
 
 		Assert.Equal(client.GetFilePathForUrl("http://www.news.example/"), path);
 		Assert.Equal("<html>front page</html>", File.ReadAllText(path));
+
+		server.Write("www.news.example/moved.redirect", "http://www.news.example/");
+		Assert.Equal("<html>front page</html>", File.ReadAllText(await client.FetchWebPage("http://www.news.example/moved", "agent")));
+
+		await Assert.ThrowsAsync<HttpRequestException>(() => client.FetchWebPage("http://www.news.example/gone", "agent"));
+		Assert.False(File.Exists(client.GetFilePathForUrl("http://www.news.example/gone")));
 	}
 
 	[Fact]

@@ -183,7 +183,7 @@ namespace DalviLin.Common
         {
             if (connectionCheck())
             {
-                var client = new HttpClient();
+                using var client = new HttpClient();
                 var content = new FormUrlEncodedContent(new[] {
                     new KeyValuePair<string, string>("Send", newsTip)
                 });
@@ -199,7 +199,7 @@ namespace DalviLin.Common
         {
             if (connectionCheck())
             {
-                var client = new HttpClient();
+                using var client = new HttpClient();
                 // The query value comes from the current time, so the URL differs on every call.
                 // The response is not read, and offline calls complete without error.
                 var response = await client.GetAsync(string.Format(EproofUrlFormat, DateTime.Now.ToBinary()));
@@ -210,7 +210,7 @@ namespace DalviLin.Common
         {
             if (connectionCheck())
             {
-                var client = new HttpClient();
+                using var client = new HttpClient();
                 return await client.GetByteArrayAsync(url);
             } else
             {
@@ -227,9 +227,9 @@ namespace DalviLin.Common
             {
                 string readerUrl = string.Format(ReaderUrlFormat, readerKey, HttpUtility.UrlEncode(url));
                 string result = await FetchJsonAsync(readerUrl, true);
-                // Everything before "<html" is dropped. If the marker is absent, IndexOf returns
-                // -1 and Substring throws ArgumentOutOfRangeException.
-                result = result.Substring(result.IndexOf("<html"));
+                // Everything before "<html" (in any case) is dropped. If the marker is absent, the
+                // whole text is kept.
+                result = result.Substring(Math.Max(0, result.IndexOf("<html", StringComparison.OrdinalIgnoreCase)));
 
                 // The caches folder is resolved relative to the Personal folder, one level up and
                 // then into Library/Caches.
@@ -282,13 +282,14 @@ namespace DalviLin.Common
                 // the same cache file.
                 string filePath = GetFilePathForUrl(url);
 
-                // With redirects off, a 3xx response body is what gets saved, not the target page.
-                // The status code is not checked before writing.
-                var handler = new HttpClientHandler { AllowAutoRedirect = false };
-                var httpClient = new HttpClient(handler);
+                // Redirects are followed, so the target page is what gets saved. A failure status
+                // throws before anything is written.
+                var handler = new HttpClientHandler { AllowAutoRedirect = true };
+                using var httpClient = new HttpClient(handler);
                 httpClient.DefaultRequestHeaders.Add("User-Agent", userAgent);
 
-                var httpResponse = await httpClient.GetAsync(url);
+                using var httpResponse = await httpClient.GetAsync(url);
+                httpResponse.EnsureSuccessStatusCode();
                 var stream = await httpResponse.Content.ReadAsStreamAsync();
 
                 using (StreamReader sr = new StreamReader(stream))

@@ -6,6 +6,7 @@
 //   POST /cgi-bin/fastfeedback.cgi   the form field Send is appended to the file "tips"
 //   GET  /counter.aspx?sc=N          counts the hit and answers the count
 //   any other URL                    the file HOST/PATH (PATH/index.html for a folder), else 404
+// A file PATH.redirect beside any of those holds a URL: the server answers with a redirect there.
 // Usage: HeadlinesServer PORT CONTENT_FOLDER
 using System;
 using System.IO;
@@ -72,7 +73,9 @@ public static class HeadlinesServer
 
 	static async Task Serve(HttpContext context, string path, bool encrypt)
 	{
-		if (!File.Exists(path)) {
+		if (File.Exists(path + ".redirect")) {
+			context.Response.Redirect(File.ReadAllText(path + ".redirect").Trim());
+		} else if (!File.Exists(path)) {
 			context.Response.StatusCode = 404;
 		} else if (encrypt) {
 			await context.Response.WriteAsync(Encrypt(File.ReadAllText(path), DataClient.AESKey));
