@@ -188,6 +188,7 @@ public class AppTests
 		Assert.Equal(Story, Web.Url);
 
 		host.Resume();
+		Assert.Equal(Story, Web.Url);
 		Assert.DoesNotContain("paused", google.State);
 		host.Link(Story);
 		host.Tap("btnHome");

@@ -102,12 +102,13 @@ namespace BralaZa.Droid
 		private void CreateAmazonBanner()
 		{
 			this.CurrentAd = ActiveAd.Amazon;
-			// The listener hears about the new type before the old view is disposed and the new
-			// one is loaded.
+			// The listener hears about the new type before the old view is removed and disposed and
+			// the new one is loaded.
 			this.TriggerChangeType(CurrentAd);
 
 			if (amazonAd != null)
 			{
+				base.RemoveView(amazonAd);
 				amazonAd.Dispose();
 				amazonAd = null;
 			}
@@ -131,6 +132,7 @@ namespace BralaZa.Droid
 
 			if (googleAd != null)
 			{
+				base.RemoveView(googleAd);
 				googleAd.Dispose();
 				googleAd = null;
 			}

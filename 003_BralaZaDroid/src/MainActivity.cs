@@ -43,7 +43,8 @@ namespace BralaZa.Droid
 		protected override async void OnResume ()
 		{
 			base.OnResume ();
-			LoadHomePage ();
+			if (webView.Url == null)
+				LoadHomePage ();
 			if (bannerContainer != null && bannerVisible)
 				bannerContainer.ResumeAds ();
 		}
@@ -230,7 +231,9 @@ namespace BralaZa.Droid
 				var tcs = new TaskCompletionSource<bool> ();
 				var handler = new Handler ();
 				handler.PostDelayed (() => {
-					ShowBannerContainer ();
+					// The home page may have started since, and it keeps the banner hidden.
+					if (!mainUrl.ToLower ().Equals ("http://www.dalvilin.com/".ToLower ()))
+						ShowBannerContainer ();
 					tcs.TrySetResult (true);
 				}, 3000);
 				await tcs.Task;
