@@ -199,8 +199,7 @@ namespace BralaZa.Droid
 			if (File.Exists (path)) {
 				webView.LoadUrl ("file:///" + path);
 			} else {
-				string retVal = "file:///" + await AppDelegate.Self.DC.FetchWebPage (url, webView.Settings.UserAgentString);
-				webView.LoadUrl (retVal);
+				webView.LoadUrl ("file:///" + await AppDelegate.Self.DC.FetchWebPage (url, webView.Settings.UserAgentString));
 			}
 		}
 

@@ -202,7 +202,7 @@ namespace DalviLin.Common
                 using var client = new HttpClient();
                 // The query value comes from the current time, so the URL differs on every call.
                 // The response is not read, and offline calls complete without error.
-                var response = await client.GetAsync(string.Format(EproofUrlFormat, DateTime.Now.ToBinary()));
+                await client.GetAsync(string.Format(EproofUrlFormat, DateTime.Now.ToBinary()));
             }
         }
 
@@ -256,8 +256,7 @@ namespace DalviLin.Common
             if (connectionCheck())
             {
                 var result = new List<ReaderObject>();
-                string url = ReaderListUrl;
-                JsonArray arr = (JsonArray)JsonValue.Parse(await FetchJsonAsync(url, false));
+                JsonArray arr = (JsonArray)JsonValue.Parse(await FetchJsonAsync(ReaderListUrl, false));
 
                 for (int i = 0; i < arr.Count; i ++)
                 {
@@ -327,11 +326,10 @@ namespace DalviLin.Common
                     }
                     else
                     {
-                        string ret = response.Content;
                         int val = 0;
                         // A body that is not an integer leaves val at 0, so it reads as version 0
                         // instead of failing.
-                        Int32.TryParse(ret, out val);
+                        Int32.TryParse(response.Content, out val);
                         tcs.TrySetResult(val);
                     }
                 });
@@ -361,8 +359,7 @@ namespace DalviLin.Common
                         }
                         else
                         {
-                            string ret = response.Content;
-                            tcs.TrySetResult(ret);
+                            tcs.TrySetResult(response.Content);
                         }
                     });
             }

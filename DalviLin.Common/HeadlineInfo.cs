@@ -171,19 +171,19 @@ namespace DalviLin.Common
 			var raw = JsonConvert.DeserializeObject<Dictionary<string, object>> (json.ToString ());
 			
 			foreach (var property in raw) {
-				if (property.Key == ("L"))
+				if (property.Key == "L")
 					headline = property.Value.ToString ();
-				if (property.Key == ("H"))
+				if (property.Key == "H")
 					link = property.Value.ToString ();
 				// The enum cast does not check that the number is a defined member, and a
 				// non-numeric value throws out of this method.
-				if (property.Key == ("E"))
+				if (property.Key == "E")
 					element = (HeadlineElement) System.Convert.ToInt32 (property.Value);
-				if (property.Key == ("F"))
+				if (property.Key == "F")
 					font = (HeadlineFont) System.Convert.ToInt32 (property.Value);
 				// Both keys write the same field, so when both are present the one enumerated last
 				// wins.
-				if (property.Key == ("iPhone") || property.Key == ("iPad")) {
+				if (property.Key == "iPhone" || property.Key == "iPad") {
 					// For example, "320x50" gives 320 and 50, and empty pieces are dropped.
 					// Convert.ToSingle parses with the current culture.
 					string[] dimenParts = property.Value.ToString ().Split ("x".ToCharArray (), StringSplitOptions.RemoveEmptyEntries);
@@ -195,20 +195,20 @@ namespace DalviLin.Common
 					} catch {
 					}
 				}
-				if (property.Key == ("U"))
+				if (property.Key == "U")
 					imageUrl = property.Value.ToString ();
-				if (property.Key == ("C"))
+				if (property.Key == "C")
 					color = property.Value.ToString ().GetHeadlineColorForKey ();
 				// Only the integer 1 turns the flag on. Any other or unparsable value leaves it
 				// false.
-				if (property.Key == ("NR")) {
+				if (property.Key == "NR") {
 					int disableReaderInt = 0;
 					int.TryParse(property.Value.ToString(), out disableReaderInt);
 
 					if(disableReaderInt == 1)
 						disableReader = true;
 				}
-				if (property.Key == ("AS")) {
+				if (property.Key == "AS") {
 					int isStoreLinkInt = 0;
 					int.TryParse(property.Value.ToString(), out isStoreLinkInt);
 
